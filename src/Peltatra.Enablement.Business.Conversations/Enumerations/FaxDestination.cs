@@ -69,7 +69,7 @@ public class FaxDestination : CodeEnumeration<FaxDestination>
 
     public static readonly FaxDestination DcfNortheastJacksonvilleFamesLocal = new FaxDestination(
         name: "DCF Local: Northeast - Jacksonville FAMES",
-        code: "NEJFT",
+        code: "NEJFL",
         phoneNumber: "+19047232079",
         recommendedCoverPage: CoverPageType.DcfFloridaAccess);
 
@@ -294,14 +294,14 @@ public class FaxDestination : CodeEnumeration<FaxDestination>
     [Obsolete("Use new fax numbers")]
     public static readonly FaxDestination DcfFaxEight = new FaxDestination(
         name: "DCF Barcode and Bills (2): 888-213-4856",
-        code: "DCFX7",
+        code: "DCFX8",
         phoneNumber: "+18882134856",
         recommendedCoverPage: CoverPageType.DcfFloridaAccess);
 
     [Obsolete("Use new fax numbers")]
     public static readonly FaxDestination DcfFaxNine = new FaxDestination(
         name: "DCF Forms and Documents: 407-245-2769",
-        code: "DCFX4",
+        code: "DCFX9",
         phoneNumber: "+14072452769",
         recommendedCoverPage: CoverPageType.DcfFloridaAccess);
 }

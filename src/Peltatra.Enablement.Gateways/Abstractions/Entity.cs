@@ -1,0 +1,5 @@
+namespace Peltatra.Enablement.Gateways.Abstractions;
+
+public abstract class Entity<T> where T : Entity<T>
+{
+}

@@ -1,0 +1,17 @@
+using Peltatra.Enablement.Business.Conversations.Models;
+
+namespace Peltatra.Enablement.Business.Conversations.Tests;
+
+public class TestEmailMessage : EmailMessage<TestEmailMessage>
+{
+	public string[] To { get; set; }
+
+	public string[] Cc { get; set; }
+
+	public override void RemoveDuplicateRecipients()
+	{
+		To = Distinct(To);
+		Cc = DistinctAndExclude(Cc, To);
+		BlindCopyEmailAddresses = DistinctAndExclude(BlindCopyEmailAddresses, To.Concat(Cc));
+	}
+}
