@@ -1,5 +1,4 @@
 using Peltatra.Enablement.Business.Conversations.Enumerations;
-using Peltatra.Enablement.Gateways.Abstractions;
 using System.Reflection;
 using System.Text.Json;
 using System.Text.Json.Serialization;
