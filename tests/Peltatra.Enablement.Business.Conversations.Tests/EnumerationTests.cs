@@ -14,6 +14,7 @@ public class EnumerationTests
 		Assert.Equal(new[] { StateType.State, StateType.Territory, StateType.Military }, StateType.Values);
 		Assert.Same(TemplateType.EdOp1stContact, TemplateType.FromCode("EDOP1"));
 		Assert.Null(TemplateType.FromCode("NOPE"));
+		Assert.Equal(MessageStatus.Values.Count, MessageStatus.Values.DistinctBy(status => status.Name).Count());
 	}
 
 	[Fact]

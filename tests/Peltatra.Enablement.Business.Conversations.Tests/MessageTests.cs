@@ -28,7 +28,7 @@ public class MessageTests
 	{
 		var message = new TestEmailMessage
 		{
-			To = new[] { "Ann@example.com", " ann@example.com ", "bob@example.com" },
+			To = new[] { "Ann@example.com", " ann@example.com ", "Bob@example.com" },
 			Cc = new[] { "BOB@example.com", "cy@example.com" },
 		};
 

@@ -10,8 +10,8 @@ public class TestEmailMessage : EmailMessage<TestEmailMessage>
 
 	public override void RemoveDuplicateRecipients()
 	{
-		To = Distinct(To);
 		Cc = DistinctAndExclude(Cc, To);
 		BlindCopyEmailAddresses = DistinctAndExclude(BlindCopyEmailAddresses, To.Concat(Cc));
+		To = Distinct(To);
 	}
 }

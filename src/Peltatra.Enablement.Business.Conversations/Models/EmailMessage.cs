@@ -27,6 +27,6 @@ public abstract class EmailMessage<TEmailMessage> : Message<TEmailMessage> where
                 .ToArray();
     protected static string[] DistinctAndExclude(IEnumerable<string> addresses, IEnumerable<string> exclusions) =>
         Distinct(addresses)
-            .Where(e => !exclusions.Contains(e))
+            .Except(Distinct(exclusions))
             .ToArray();
 }

@@ -13,7 +13,7 @@ namespace Peltatra.Enablement.Business.Conversations.Enumerations
 
         public static readonly MessageStatus New = new("New","NEW");
         public static readonly MessageStatus Sent = new("Sent","SENT");
-        public static readonly MessageStatus Resent = new("Sent","RESND");
+        public static readonly MessageStatus Resent = new("Resent","RESND");
         public static readonly MessageStatus Blocked = new("Blocked","BLOCK");
         public static readonly MessageStatus Returned = new("Returned","RETRN");
         public static readonly MessageStatus Cancelled = new("Cancelled","CANCL");
