@@ -41,7 +41,7 @@ public class CoverPageType : CodeEnumeration<CoverPageType>
         name: "DCF Florida Access Cover Sheet",
         code: "DCFFA",
         "DCFFloridaAccessCoverSheet.pdf",
-        FormFields.FieldsFrmDcfFlordiaCoverSheet,
+        FormFields.FieldsFrmDcfFloridaCoverSheet,
         TemplateVariable.Token,
         TemplateVariable.IsAppRenewal,
         TemplateVariable.IsReportingChange,
